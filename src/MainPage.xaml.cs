@@ -38,6 +38,16 @@ namespace SilverBing
 
         private void soapClient_SearchCompleted(object sender, SearchCompletedEventArgs e)
         {
+            LiveSearchPortTypeClient soapClient = (LiveSearchPortTypeClient)sender;
+            if (e.Error != null)
+            {
+                // A failed call may leave the channel faulted, so it is aborted, not closed.
+                soapClient.Abort();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            ((System.ServiceModel.ICommunicationObject)soapClient).BeginClose(null, null);
+
             SearchResponse response = e.Result;
 
             // Assumes the response has a Web section with a non-null Results collection; with an
